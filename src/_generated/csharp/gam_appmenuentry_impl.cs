@@ -16,9 +16,8 @@ namespace GeneXus.Security.Backend
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ICursor[] cursors = new GeneXus.Data.NTier.ICursor[] {
+			return new GeneXus.Data.NTier.ICursor[] {
 			};
-			return cursors;
 		}
 
 		private void cursorDefinitions( )
@@ -49,9 +48,8 @@ namespace GeneXus.Security.Backend
 		public GeneXus.Data.NTier.ICursor[] getCursors( )
 		{
 			cursorDefinitions();
-			GeneXus.Data.NTier.ICursor[] cursors = new GeneXus.Data.NTier.ICursor[] {
+			return new GeneXus.Data.NTier.ICursor[] {
 			};
-			return cursors;
 		}
 
 		private void cursorDefinitions( )
